@@ -1,0 +1,276 @@
+namespace UpdateNow {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Outgoing event dispinterface of the download component. InterfaceType 2 is
+    /// InterfaceIsIDispatch, so calls arrive through Invoke by DispId and not through vtable order.
+    /// The DispIds must stay equal to the type library's; renaming or reordering members is
+    /// harmless, but renumbering breaks event delivery.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("6BE7B622-B27B-468B-B4E6-AF4314335E11")]
+    public interface __DownloadFile {
+        
+        /// <summary>
+        /// PreserveSig means no HRESULT is turned into an exception here. A sink method that throws
+        /// still has its error go back to the component as a failed Invoke.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void Connected();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void Disconnected();
+        
+        /// <summary>
+        /// Both arguments are passed by reference as in/out, so a handler that assigns to them
+        /// writes the new values back into the caller's variants.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void DownloadFailed(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref DOWNLOAD_FAILURE FailureCode, 
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref string FailureDesc);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void BytesReceived([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int lByteCount);
+        
+        /// <summary>
+        /// bbytes is marshalled as a SAFEARRAY behind System.Array. Its element type and bounds are
+        /// set by the component, so read its length and do not assume it equals lByteCount.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void StreamBytes(
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int lByteCount, 
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array bbytes);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void QuerySent();
+        
+        /// <summary>
+        /// sNewUrl is in/out, so a handler that assigns to it hands a different string back to the
+        /// component.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void ObjectMoved([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref string sNewUrl);
+        
+        /// <summary>
+        /// bSuccess is a ref bool over a VARIANT_BOOL, where true crosses as -1 and false as 0.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void DownloadFinish([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool bSuccess);
+    }
+    
+    /// <summary>
+    /// TypeLibType 16 is TYPEFLAG_FHIDDEN. ComVisible(false) keeps this delegate out of any
+    /// exported type library; it exists only for managed event wiring.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    public delegate void __DownloadFile_ConnectedEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    public delegate void __DownloadFile_DisconnectedEventHandler();
+    
+    /// <summary>
+    /// The ref parameter matches the dispinterface signature, so a handler's change to lByteCount
+    /// is written back.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    public delegate void __DownloadFile_BytesReceivedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int lByteCount);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    public delegate void __DownloadFile_StreamBytesEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int lByteCount, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array bbytes);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    public delegate void __DownloadFile_QuerySentEventHandler();
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    public delegate void __DownloadFile_DownloadFinishEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool bSuccess);
+    
+    /// <summary>
+    /// Dispatch-only event set for the ping helper. Unlike the download events, its parameters are
+    /// in-only, so handler assignments are not seen by the source.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.GuidAttribute("EE53A59C-514B-4437-93C4-B6E0F9DA80E7")]
+    public interface __PingHost {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void PingFinish([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] string StateString);
+        
+        /// <summary>
+        /// State is a plain int, not aStatesCode, so its values are not tied to that enum.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void StateChange([System.Runtime.InteropServices.InAttribute()] int State, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] string Description);
+    }
+    
+    /// <summary>
+    /// Event dispinterface for the newer download class, and the one aDownloadFileClass lists as
+    /// its source. DispIds 1 to 3 must match the type library.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("B1F9C27C-A136-4887-B838-4ED72A62AD74")]
+    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(((short)(4240)))]
+    public interface __aDownloadFile {
+        
+        /// <summary>
+        /// CurDownloadedBytes is a 32-bit int, so it cannot count past int.MaxValue bytes.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void DownloadProgress([System.Runtime.InteropServices.InAttribute()] int CurDownloadedBytes);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void DownloadComplete([System.Runtime.InteropServices.InAttribute()] bool DownloadSuccess);
+        
+        /// <summary>
+        /// CurState crosses as the enum's underlying int. A value the enum does not name still
+        /// arrives, as an unnamed aStatesCode.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void DownloadStateChange([System.Runtime.InteropServices.InAttribute()] aStatesCode CurState, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] string StateStr);
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void __aDownloadFile_DownloadProgressEventHandler([System.Runtime.InteropServices.InAttribute()] int CurDownloadedBytes);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    public delegate void __aDownloadFile_DownloadCompleteEventHandler([System.Runtime.InteropServices.InAttribute()] bool DownloadSuccess);
+    
+    /// <summary>
+    /// TypeLibType 4304 adds TYPEFLAG_FDUAL (0x40) to hidden, nonextensible and dispatchable, so
+    /// this interface is dual and callable by vtable or by DispId. No InterfaceType is given, so
+    /// the default dual layout applies, and member order here must match the type library's vtable
+    /// order.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.Guid("34BBB536-29C4-4730-881A-F8C0565F08F3")]
+    public interface _aDownloadFile {
+        
+        /// <summary>
+        /// UnmanagedType.Struct makes the return value a VARIANT, which is why it comes back as
+        /// object.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispId(1610809351)]
+        object ShowConnectionDialog();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispId(1610809356)]
+        void CancelDownload();
+        
+        /// <summary>
+        /// Both strings are optional with "" as the default. They are in/out by reference, so the
+        /// component can rewrite the caller's URL and save-path variables.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispId(1610809357)]
+        void BeginDownload(
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.OptionalAttribute()] ref string sURL, 
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.OptionalAttribute()] ref string SaveFile);
+    }
+    
+    /// <summary>
+    /// The values are the wire values and must not be renumbered. Ready is -1, below Error at 0, so
+    /// a check like "state &gt; 0" leaves out both Ready and Error.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("FC90E42A-84E2-4A3E-9A00-44776118BA6C")]
+    public enum aStatesCode {
+        
+        StatesCodeReady = -1,
+        
+        StatusCodeError = 0,
+        
+        StatusCodeFindingResource = 1,
+        
+        StatusCodeConnecting = 2,
+        
+        StatusCodeSendingRequest = 3,
+        
+        StatusCodeBeginDownloadData = 4,
+        
+        StatusCodeDownloadingData = 5,
+        
+        StatusCodeRedirecting = 6,
+        
+        StatusCodeEndDownloadData = 7,
+        
+        StatusCodeUsingCachedCopy = 8,
+        
+        StatusCodeUnknowError = 9,
+    }
+    
+    /// <summary>
+    /// Every member name begins with Read, while the type name is spelled as shown. Renaming the
+    /// type changes the managed contract only; the numeric values are what cross the boundary.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("A44CAC60-34CC-4DE0-A40C-6832FD947487")]
+    public enum aDonwloadType {
+        
+        ReadForceUpdate = 0,
+        
+        ReadResynchronize = 1,
+        
+        ReadGetFromCacheIfNetFail = 2,
+        
+        ReadOfflineOperation = 3,
+    }
+    
+    /// <summary>
+    /// The ComSourceInterfaces string is a list separated by null characters and ended by a double
+    /// null. A second source would be added before the terminator as "Name\0".
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("UpdateNow.__aDownloadFile\0\0")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(36)))]
+    [System.Runtime.InteropServices.GuidAttribute("F260D0AE-DEAD-40B3-B271-EC1D0796A9FF")]
+    public class aDownloadFileClass : _aDownloadFile, aDownloadFile, __aDownloadFile_Event {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispId(1610809351)]
+        public virtual extern object ShowConnectionDialog();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispId(1610809356)]
+        public virtual extern void CancelDownload();
+        
+        /// <summary>
+        /// extern with InternalCall means the runtime forwards this call to the COM object. Adding
+        /// a managed body would break the forwarding.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispId(1610809357)]
+        public virtual extern void BeginDownload(
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.OptionalAttribute()] ref string sURL, 
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.OptionalAttribute()] ref string SaveFile);
+    }
+}

@@ -1,0 +1,610 @@
+namespace UpdateNow {
+
+    /// <summary>
+    /// Reason codes reported when a download fails; the numbers are fixed by the component and must
+    /// not be renumbered.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("2844A7A6-0096-4959-9FEA-8810C97C61E2")]
+    public enum DOWNLOAD_FAILURE {
+        
+        dfConnectionLost = 0,
+
+        dfCancelledByUser = 1,
+
+        dfCannotCreateWindow = 2,
+
+        dfCannotSendData = 3,
+
+        dfHTTPError = 4,
+
+        dfCannotConnect = 5,
+
+        dfCannotCreateFile = 6,
+
+        /// <summary>
+        /// Codes 7 to 10 come from proxy connection and proxy authentication steps, so they are
+        /// only expected when a proxy type other than NoProxy is used.
+        /// </summary>
+        dfCannotConnectToProxy = 7,
+
+        dfProxyRequestRejectedOrFailed = 8,
+
+        dfProxyAuthMethodNotAccepted = 9,
+
+        dfUserPasswordNotAccepted = 10,
+
+        dfInvalidURL = 11,
+    }
+    
+    /// <summary>
+    /// Where downloaded data goes; buffer data is read back with GetBuffer or GetBufferAsString.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("A879AF4A-F375-49E7-B5CD-F9225152E3FA")]
+    public enum DOWNLOAD_TYPE {
+        
+        DownloadToFile = 0,
+
+        DownloadToBuffer = 1,
+
+        DownloadToFileAndBuffer = 2,
+    }
+    
+    /// <summary>
+    /// The runtime creates the real object from the registered COM class with this GUID; the class
+    /// adds no behaviour, every member is implemented by the component.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("84EDE2B8-4232-4088-AC8B-A8B67EB1D83A")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("UpdateNow.__DownloadFile\0\0")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(36)))]
+    public class DownloadFileClass : _DownloadFile, DownloadFile, __DownloadFile_Event {
+        
+        /// <summary>
+        /// Getter and setter share a DispId because COM treats them as one property; both halves
+        /// must keep the same id.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
+        public virtual extern bool get_UseCaptionColor();
+
+        /// <summary>
+        /// Setters take the value by ref with In and Out, so a local variable is needed at the call
+        /// site and may hold a changed value afterwards.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
+        public virtual extern void set_UseCaptionColor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        /// <summary>
+        /// OLE_COLOR value passed through as a raw unsigned integer; no conversion to a managed
+        /// colour happens here.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint get_CaptionColor();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
+        public virtual extern void set_CaptionColor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] ref uint p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
+        public virtual extern UpdateNow.ColorDirection get_Direction();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
+        public virtual extern void set_Direction([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref UpdateNow.ColorDirection p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+        public virtual extern UpdateNow.ProgressCaptionAlignment get_CaptionAlignment();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+        public virtual extern void set_CaptionAlignment([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref UpdateNow.ProgressCaptionAlignment p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
+        public virtual extern bool get_ShowCaption();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
+        public virtual extern void set_ShowCaption([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
+        public virtual extern bool get_SmoothScrolling();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
+        public virtual extern void set_SmoothScrolling([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint get_BarColor();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
+        public virtual extern void set_BarColor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] ref uint p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint get_BackColor();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
+        public virtual extern void set_BackColor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] ref uint p0);
+
+        /// <summary>
+        /// Byte counts use double, matching the component's property type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
+        public virtual extern double get_CurrentDownloaded();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
+        public virtual extern void set_CurrentDownloaded([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
+
+        /// <summary>
+        /// Font is passed as a COM interface pointer, so the object is shared with the component
+        /// rather than copied on this side.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern stdole.StdFont get_Font();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
+        public virtual extern void set_Font([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref stdole.StdFont p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
+        public virtual extern UpdateNow.ProgressCaption get_CaptionType();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
+        public virtual extern void set_CaptionType([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref UpdateNow.ProgressCaption p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
+        public virtual extern double get_DownloadFileSize();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
+        public virtual extern void set_DownloadFileSize([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
+        public virtual extern bool get_UseDefaultProperties();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
+        public virtual extern void set_UseDefaultProperties([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        /// <summary>
+        /// Mask string marshalled as a BSTR; it only applies when CaptionType is CustomMask.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string get_CaptionMask();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
+        public virtual extern void set_CaptionMask([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
+
+        /// <summary>
+        /// Starts the transfer configured through the properties above, so set them before calling;
+        /// outcomes arrive through the __DownloadFile event source named on the class.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809411)]
+        public virtual extern void StartDownload();
+
+        /// <summary>
+        /// Empties the buffer filled when the download type is DownloadToBuffer or
+        /// DownloadToFileAndBuffer.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809412)]
+        public virtual extern void ClearBuffer();
+
+        /// <summary>
+        /// Ends the current connection; failures are reported through the event source with a
+        /// DOWNLOAD_FAILURE value.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809413)]
+        public virtual extern void Disconnect();
+
+        /// <summary>
+        /// Marshalled as a BSTR, so the result is a new managed string each call.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809414)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string GetBufferAsString();
+
+        /// <summary>
+        /// Declared void, so no size comes back through this signature; changing it to return a
+        /// value would no longer match the slot the component expects.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809415)]
+        public virtual extern void GetBufferSize();
+
+        /// <summary>
+        /// The array is passed by reference and may be replaced by the component; read the returned
+        /// count and the array after the call, not a copy taken before it.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809416)]
+        public virtual extern int GetBuffer([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array bbytes);
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("D41E0CD6-D2AE-470E-84C6-525B81421E7A")]
+    public enum HttpVer {
+        
+        Http10 = 0,
+
+        Http11 = 1,
+    }
+    
+    /// <summary>
+    /// Proxy kinds; values must match the component's numbering.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("CC13361C-67CF-4B24-8348-F2D6FE28D285")]
+    public enum PROXY_TYPE {
+        
+        NoProxy = 0,
+
+        StandardProxy = 1,
+
+        SOCKS4Proxy = 2,
+
+        SOCKS5Proxy = 3,
+    }
+    
+    /// <summary>
+    /// COM class for host reachability checks; like DownloadFileClass it only forwards to the
+    /// component.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("ED24CA96-2D15-4F43-A187-271A7A7C4029")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("UpdateNow.__PingHost\0\0")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(36)))]
+    public class PingHostClass : _PingHost, PingHost, __PingHost_Event {
+        
+        /// <summary>
+        /// Result is reported through the __PingHost event source named on the class rather than
+        /// through a return value.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
+        public virtual extern void Ping();
+    }
+    
+    /// <summary>
+    /// The only negative value, -1, marks an error; 0 to 3 are the normal states.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("31FC5AD4-7A04-4AEE-B9F4-18FDD6733178")]
+    public enum PingState {
+        
+        lPingErr = -1,
+
+        lPingReady = 0,
+
+        lPingSuccess = 1,
+
+        lPingFalse = 2,
+
+        lPingBusy = 3,
+    }
+    
+    /// <summary>
+    /// Choosing CustomMask means the text comes from CaptionMask.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("A727FBFE-3B60-47F9-94C7-B9F731F9B5AD")]
+    public enum ProgressCaption {
+        
+        Percentage = 0,
+
+        FileSize = 1,
+
+        CurDownloaded = 2,
+
+        /// <summary>
+        /// Only with this value does the CaptionMask string take effect.
+        /// </summary>
+        CustomMask = 3,
+    }
+    
+    /// <summary>
+    /// Values form a bit pattern: 32 plus 0, 4 or 8 for top, middle or bottom, plus 0, 1 or 2 for
+    /// left, centre or right. For example MiddleRight is 32 + 4 + 2 = 38.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("E08B977C-C800-469D-BC55-A630E389C53D")]
+    public enum ProgressCaptionAlignment {
+        
+        TopLeft = 32,
+
+        TopCenter = 33,
+
+        TopRight = 34,
+
+        MiddleLeft = 36,
+
+        MiddleCenter = 37,
+
+        MiddleRight = 38,
+
+        BottomLeft = 40,
+
+        BottomCenter = 41,
+
+        BottomRight = 42,
+    }
+    
+    /// <summary>
+    /// Resume behaviour for interrupted downloads; numbers are fixed by the component.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("8D749551-D436-4FF1-8114-C13F4409FF58")]
+    public enum RESUME_TYPE {
+        
+        NoResume = 0,
+
+        AutoResume = 1,
+
+        CustomizeResume = 2,
+    }
+    
+    /// <summary>
+    /// Interface whose method order mirrors the component's vtable; member order, signatures and
+    /// DispIds must all stay as declared.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("00AEE2A9-211A-4956-AA3C-B0F7EA45038D")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    public interface _DownloadFile {
+        
+        /// <summary>
+        /// Reserves vtable slots ahead of the declared members so each later method lines up with
+        /// the COM vtable; removing it or reordering members shifts every call onto the wrong slot.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        void _VtblGap7_482();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
+        bool get_UseCaptionColor();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
+        void set_UseCaptionColor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint get_CaptionColor();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
+        void set_CaptionColor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] ref uint p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
+        UpdateNow.ColorDirection get_Direction();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
+        void set_Direction([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref UpdateNow.ColorDirection p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+        UpdateNow.ProgressCaptionAlignment get_CaptionAlignment();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+        void set_CaptionAlignment([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref UpdateNow.ProgressCaptionAlignment p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
+        bool get_ShowCaption();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
+        void set_ShowCaption([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
+        bool get_SmoothScrolling();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
+        void set_SmoothScrolling([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint get_BarColor();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
+        void set_BarColor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] ref uint p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
+        [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint get_BackColor();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
+        void set_BackColor([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] ref uint p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
+        double get_CurrentDownloaded();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
+        void set_CurrentDownloaded([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        stdole.StdFont get_Font();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
+        void set_Font([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref stdole.StdFont p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
+        UpdateNow.ProgressCaption get_CaptionType();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
+        void set_CaptionType([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref UpdateNow.ProgressCaption p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
+        double get_DownloadFileSize();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
+        void set_DownloadFileSize([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref double p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
+        bool get_UseDefaultProperties();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
+        void set_UseDefaultProperties([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_CaptionMask();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
+        void set_CaptionMask([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809411)]
+        void StartDownload();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809412)]
+        void ClearBuffer();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809413)]
+        void Disconnect();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809414)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetBufferAsString();
+
+        /// <summary>
+        /// Returns nothing under this signature; the class declaration must keep the same shape to
+        /// stay in step with this interface.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809415)]
+        void GetBufferSize();
+
+        /// <summary>
+        /// Ref array parameter: the callee can hand back a different array, so callers must use the
+        /// value left in bbytes after the call.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809416)]
+        int GetBuffer([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array bbytes);
+    }
+    
+    /// <summary>
+    /// Vtable-ordered interface: Ping must remain after the reserved slots.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C3D8F3FF-52C2-4615-B4A3-6AFCF2384801")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    public interface _PingHost {
+        
+        /// <summary>
+        /// Same slot reservation as in _DownloadFile: Ping must stay in the slot after the reserved
+        /// ones, so this placeholder has to stay first.
+        /// </summary>
+        [System.Runtime.CompilerServices.SpecialNameAttribute()]
+        void _VtblGap7_482();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
+        void Ping();
+    }
+}
