@@ -893,7 +893,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_CaptionMask", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.CaptionMask;
+            return this.ocx.get_CaptionMask();
         }
 
         public virtual bool get_UseDefaultProperties()
@@ -902,7 +902,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_UseDefaultProperties", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.UseDefaultProperties;
+            return this.ocx.get_UseDefaultProperties();
         }
 
         /// <summary>
@@ -914,7 +914,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_DownloadFileSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.DownloadFileSize;
+            return this.ocx.get_DownloadFileSize();
         }
 
         public virtual UpdateNow.ProgressCaption get_CaptionType()
@@ -923,7 +923,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_CaptionType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.CaptionType;
+            return this.ocx.get_CaptionType();
         }
 
         /// <summary>
@@ -936,7 +936,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("Ctlget_Font", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (Font) AxHost.GetFontFromIFont(this.ocx.Font);
+            return (Font) AxHost.GetFontFromIFont(this.ocx.get_Font());
         }
 
         /// <summary>
@@ -949,7 +949,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_CurrentDownloaded", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.CurrentDownloaded;
+            return this.ocx.get_CurrentDownloaded();
         }
 
         /// <summary>
@@ -962,7 +962,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("Ctlget_BackColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return AxHost.GetColorFromOleColor(this.ocx.BackColor);
+            return AxHost.GetColorFromOleColor(this.ocx.get_BackColor());
         }
 
         /// <summary>
@@ -974,7 +974,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_BarColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return AxHost.GetColorFromOleColor(this.ocx.BarColor);
+            return AxHost.GetColorFromOleColor(this.ocx.get_BarColor());
         }
 
         public virtual bool get_SmoothScrolling()
@@ -983,7 +983,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_SmoothScrolling", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.SmoothScrolling;
+            return this.ocx.get_SmoothScrolling();
         }
 
         public virtual bool get_ShowCaption()
@@ -992,7 +992,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_ShowCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.ShowCaption;
+            return this.ocx.get_ShowCaption();
         }
 
         public virtual UpdateNow.ProgressCaptionAlignment get_CaptionAlignment()
@@ -1001,7 +1001,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_CaptionAlignment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.CaptionAlignment;
+            return this.ocx.get_CaptionAlignment();
         }
 
         public virtual UpdateNow.ColorDirection get_Direction()
@@ -1010,7 +1010,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_Direction", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.Direction;
+            return this.ocx.get_Direction();
         }
 
         public virtual Color get_CaptionColor()
@@ -1019,7 +1019,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_CaptionColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return AxHost.GetColorFromOleColor(this.ocx.CaptionColor);
+            return AxHost.GetColorFromOleColor(this.ocx.get_CaptionColor());
         }
 
         public virtual bool get_UseCaptionColor()
@@ -1028,7 +1028,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("get_UseCaptionColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.UseCaptionColor;
+            return this.ocx.get_UseCaptionColor();
         }
 
         /// <summary>

@@ -71,15 +71,13 @@ namespace UpdateNow {
     }
     
     /// <summary>
-    /// TypeLibType 16 is TYPEFLAG_FHIDDEN. ComVisible(false) keeps this delegate out of any
-    /// exported type library; it exists only for managed event wiring.
+    /// ComVisible(false) keeps this delegate out of any exported type library; it exists only for
+    /// managed event wiring.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __DownloadFile_ConnectedEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __DownloadFile_DisconnectedEventHandler();
     
     /// <summary>
@@ -87,20 +85,47 @@ namespace UpdateNow {
     /// is written back.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __DownloadFile_BytesReceivedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int lByteCount);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __DownloadFile_StreamBytesEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int lByteCount, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array bbytes);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __DownloadFile_QuerySentEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __DownloadFile_DownloadFinishEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref bool bSuccess);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void __DownloadFile_ObjectMovedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref string sNewUrl);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void __DownloadFile_DownloadFailedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref DOWNLOAD_FAILURE FailureCode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref string FailureDesc);
+    
+    /// <summary>
+    /// Managed view of the __DownloadFile events. The runtime serves it through the provider named
+    /// here, which advises one sink helper per handler on the component's connection point.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(UpdateNow.__DownloadFile), typeof(UpdateNow.__DownloadFile_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __DownloadFile_Event {
+        
+        event __DownloadFile_DownloadFinishEventHandler DownloadFinish;
+        
+        event __DownloadFile_ObjectMovedEventHandler ObjectMoved;
+        
+        event __DownloadFile_QuerySentEventHandler QuerySent;
+        
+        event __DownloadFile_StreamBytesEventHandler StreamBytes;
+        
+        event __DownloadFile_BytesReceivedEventHandler BytesReceived;
+        
+        event __DownloadFile_DownloadFailedEventHandler DownloadFailed;
+        
+        event __DownloadFile_DisconnectedEventHandler Disconnected;
+        
+        event __DownloadFile_ConnectedEventHandler Connected;
+    }
     
     /// <summary>
     /// Dispatch-only event set for the ping helper. Unlike the download events, its parameters are
@@ -122,6 +147,21 @@ namespace UpdateNow {
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void StateChange([System.Runtime.InteropServices.InAttribute()] int State, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] string Description);
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void __PingHost_StateChangeEventHandler([System.Runtime.InteropServices.InAttribute()] int State, [System.Runtime.InteropServices.InAttribute()] string Description);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void __PingHost_PingFinishEventHandler([System.Runtime.InteropServices.InAttribute()] string StateString);
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(UpdateNow.__PingHost), typeof(UpdateNow.__PingHost_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __PingHost_Event {
+        
+        event __PingHost_StateChangeEventHandler StateChange;
+        
+        event __PingHost_PingFinishEventHandler PingFinish;
     }
     
     /// <summary>
@@ -154,13 +194,25 @@ namespace UpdateNow {
         void DownloadStateChange([System.Runtime.InteropServices.InAttribute()] aStatesCode CurState, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] string StateStr);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __aDownloadFile_DownloadProgressEventHandler([System.Runtime.InteropServices.InAttribute()] int CurDownloadedBytes);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __aDownloadFile_DownloadCompleteEventHandler([System.Runtime.InteropServices.InAttribute()] bool DownloadSuccess);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void __aDownloadFile_DownloadStateChangeEventHandler([System.Runtime.InteropServices.InAttribute()] aStatesCode CurState, [System.Runtime.InteropServices.InAttribute()] string StateStr);
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(UpdateNow.__aDownloadFile), typeof(UpdateNow.__aDownloadFile_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __aDownloadFile_Event {
+        
+        event __aDownloadFile_DownloadStateChangeEventHandler DownloadStateChange;
+        
+        event __aDownloadFile_DownloadCompleteEventHandler DownloadComplete;
+        
+        event __aDownloadFile_DownloadProgressEventHandler DownloadProgress;
+    }
     
     /// <summary>
     /// TypeLibType 4304 adds TYPEFLAG_FDUAL (0x40) to hidden, nonextensible and dispatchable, so
@@ -173,6 +225,69 @@ namespace UpdateNow {
     [System.Runtime.InteropServices.Guid("34BBB536-29C4-4730-881A-F8C0565F08F3")]
     public interface _aDownloadFile {
         
+        [System.Runtime.InteropServices.DispId(1745027078)]
+        string URL
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027077)]
+        string LocalFile
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027076)]
+        UpdateNow.aDonwloadType DownType
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027075)]
+        int FileLength
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027074)]
+        bool BusyNow
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027073)]
+        string RegName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027072)]
+        string RegID
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
         /// <summary>
         /// UnmanagedType.Struct makes the return value a VARIANT, which is why it comes back as
         /// object.
@@ -244,6 +359,16 @@ namespace UpdateNow {
     }
     
     /// <summary>
+    /// The coclass interface: a program declares and creates aDownloadFile, and the CoClass attribute
+    /// makes the runtime create aDownloadFileClass behind it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("34BBB536-29C4-4730-881A-F8C0565F08F3")]
+    [System.Runtime.InteropServices.CoClass(typeof(aDownloadFileClass))]
+    public interface aDownloadFile : _aDownloadFile, __aDownloadFile_Event {
+    }
+    
+    /// <summary>
     /// The ComSourceInterfaces string is a list separated by null characters and ended by a double
     /// null. A second source would be added before the terminator as "Name\0".
     /// </summary>
@@ -254,6 +379,75 @@ namespace UpdateNow {
     [System.Runtime.InteropServices.GuidAttribute("F260D0AE-DEAD-40B3-B271-EC1D0796A9FF")]
     public class aDownloadFileClass : _aDownloadFile, aDownloadFile, __aDownloadFile_Event {
         
+        public virtual extern event UpdateNow.__aDownloadFile_DownloadStateChangeEventHandler DownloadStateChange;
+
+        public virtual extern event UpdateNow.__aDownloadFile_DownloadCompleteEventHandler DownloadComplete;
+
+        public virtual extern event UpdateNow.__aDownloadFile_DownloadProgressEventHandler DownloadProgress;
+
+        [System.Runtime.InteropServices.DispId(1745027078)]
+        public virtual extern string URL
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027077)]
+        public virtual extern string LocalFile
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027076)]
+        public virtual extern UpdateNow.aDonwloadType DownType
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027075)]
+        public virtual extern int FileLength
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027074)]
+        public virtual extern bool BusyNow
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027073)]
+        public virtual extern string RegName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027072)]
+        public virtual extern string RegID
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.InteropServices.DispId(1610809351)]

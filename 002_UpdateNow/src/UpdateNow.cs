@@ -226,6 +226,30 @@ namespace UpdateNow
             }
         }
         
+        event __PingHost_StateChangeEventHandler __PingHost_Event.StateChange
+        {
+            add
+            {
+                this.add_StateChange(value);
+            }
+            remove
+            {
+                this.remove_StateChange(value);
+            }
+        }
+        
+        event __PingHost_PingFinishEventHandler __PingHost_Event.PingFinish
+        {
+            add
+            {
+                this.add_PingFinish(value);
+            }
+            remove
+            {
+                this.remove_PingFinish(value);
+            }
+        }
+        
         /// <summary>
         /// Constructor for the Event Provider Class used in Connection Point Event Binding
         /// </summary>
@@ -236,11 +260,43 @@ namespace UpdateNow
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(RCW));
         }
         
+        /// <summary>
+        /// The finalization path: under the same lock as add and remove, every sink still in the
+        /// list is unadvised and the connection point is released. Nothing throws out of it.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if ((this.m_ConnectionPoint != null))
+                    {
+                        int tmp_Count = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < tmp_Count); i = (i + 1))
+                        {
+                            UpdateNow.__PingHost_SinkHelper tmp_SinkHelper = ((UpdateNow.__PingHost_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+        
+        ~__PingHost_EventProvider()
+        {
+            this.Cleanup();
+        }
+        
         public void Dispose()
         {
             // Dispose runs the finalization path and then suppresses the finalizer, so that
             // cleanup does not run a second time on collection.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -667,6 +723,102 @@ namespace UpdateNow
             }
         }
         
+        event __DownloadFile_DownloadFinishEventHandler __DownloadFile_Event.DownloadFinish
+        {
+            add
+            {
+                this.add_DownloadFinish(value);
+            }
+            remove
+            {
+                this.remove_DownloadFinish(value);
+            }
+        }
+        
+        event __DownloadFile_ObjectMovedEventHandler __DownloadFile_Event.ObjectMoved
+        {
+            add
+            {
+                this.add_ObjectMoved(value);
+            }
+            remove
+            {
+                this.remove_ObjectMoved(value);
+            }
+        }
+        
+        event __DownloadFile_QuerySentEventHandler __DownloadFile_Event.QuerySent
+        {
+            add
+            {
+                this.add_QuerySent(value);
+            }
+            remove
+            {
+                this.remove_QuerySent(value);
+            }
+        }
+        
+        event __DownloadFile_StreamBytesEventHandler __DownloadFile_Event.StreamBytes
+        {
+            add
+            {
+                this.add_StreamBytes(value);
+            }
+            remove
+            {
+                this.remove_StreamBytes(value);
+            }
+        }
+        
+        event __DownloadFile_BytesReceivedEventHandler __DownloadFile_Event.BytesReceived
+        {
+            add
+            {
+                this.add_BytesReceived(value);
+            }
+            remove
+            {
+                this.remove_BytesReceived(value);
+            }
+        }
+        
+        event __DownloadFile_DownloadFailedEventHandler __DownloadFile_Event.DownloadFailed
+        {
+            add
+            {
+                this.add_DownloadFailed(value);
+            }
+            remove
+            {
+                this.remove_DownloadFailed(value);
+            }
+        }
+        
+        event __DownloadFile_DisconnectedEventHandler __DownloadFile_Event.Disconnected
+        {
+            add
+            {
+                this.add_Disconnected(value);
+            }
+            remove
+            {
+                this.remove_Disconnected(value);
+            }
+        }
+        
+        event __DownloadFile_ConnectedEventHandler __DownloadFile_Event.Connected
+        {
+            add
+            {
+                this.add_Connected(value);
+            }
+            remove
+            {
+                this.remove_Connected(value);
+            }
+        }
+        
         /// <summary>
         /// Constructor for the Event Provider Class used in Connection Point Event Binding
         /// </summary>
@@ -675,9 +827,41 @@ namespace UpdateNow
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(RCW));
         }
         
+        /// <summary>
+        /// The finalization path: under the same lock as add and remove, every sink still in the
+        /// list is unadvised and the connection point is released. Nothing throws out of it.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if ((this.m_ConnectionPoint != null))
+                    {
+                        int tmp_Count = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < tmp_Count); i = (i + 1))
+                        {
+                            UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+        
+        ~__DownloadFile_EventProvider()
+        {
+            this.Cleanup();
+        }
+        
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1023,6 +1207,42 @@ namespace UpdateNow
             }
         }
         
+        event __aDownloadFile_DownloadStateChangeEventHandler __aDownloadFile_Event.DownloadStateChange
+        {
+            add
+            {
+                this.add_DownloadStateChange(value);
+            }
+            remove
+            {
+                this.remove_DownloadStateChange(value);
+            }
+        }
+        
+        event __aDownloadFile_DownloadCompleteEventHandler __aDownloadFile_Event.DownloadComplete
+        {
+            add
+            {
+                this.add_DownloadComplete(value);
+            }
+            remove
+            {
+                this.remove_DownloadComplete(value);
+            }
+        }
+        
+        event __aDownloadFile_DownloadProgressEventHandler __aDownloadFile_Event.DownloadProgress
+        {
+            add
+            {
+                this.add_DownloadProgress(value);
+            }
+            remove
+            {
+                this.remove_DownloadProgress(value);
+            }
+        }
+        
         /// <summary>
         /// Constructor for the Event Provider Class used in Connection Point Event Binding
         /// </summary>
@@ -1031,9 +1251,41 @@ namespace UpdateNow
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(RCW));
         }
         
+        /// <summary>
+        /// The finalization path: under the same lock as add and remove, every sink still in the
+        /// list is unadvised and the connection point is released. Nothing throws out of it.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if ((this.m_ConnectionPoint != null))
+                    {
+                        int tmp_Count = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; (i < tmp_Count); i = (i + 1))
+                        {
+                            UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__aDownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+        
+        ~__aDownloadFile_EventProvider()
+        {
+            this.Cleanup();
+        }
+        
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
