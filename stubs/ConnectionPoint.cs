@@ -55,4 +55,31 @@ namespace Stubs
             throw new NotImplementedException();
         }
     }
+
+    /// <summary>
+    /// What the stand-ins share: a container whose one connection point serves the source
+    /// dispinterface T, and the raising of an event on every sink advised there.
+    /// </summary>
+    public abstract class ConnectionPointContainer<T> : UCOMIConnectionPointContainer
+    {
+        private readonly ConnectionPoint events = new ConnectionPoint();
+
+        public void EnumConnectionPoints(out UCOMIEnumConnectionPoints ppEnum)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void FindConnectionPoint(ref Guid riid, out UCOMIConnectionPoint ppCP)
+        {
+            ppCP = riid == typeof(T).GUID ? this.events : null;
+        }
+
+        protected void Raise(Action<T> raise)
+        {
+            foreach (T sink in this.events.Sinks<T>())
+            {
+                raise(sink);
+            }
+        }
+    }
 }

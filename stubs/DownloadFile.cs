@@ -8,13 +8,11 @@ namespace Stubs
     using System.IO;
     using System.Net;
     using System.Net.Cache;
-    using System.Runtime.InteropServices;
     using System.Text;
     using UpdateNow;
 
-    public class DownloadFile : _DownloadFile, UCOMIConnectionPointContainer
+    public class DownloadFile : ConnectionPointContainer<__DownloadFile>, _DownloadFile
     {
-        private readonly ConnectionPoint events = new ConnectionPoint();
         private readonly MemoryStream buffer = new MemoryStream();
         private bool cancelled;
         private bool useCaptionColor, showCaption, smoothScrolling, useDefaultProperties;
@@ -310,24 +308,6 @@ namespace Stubs
         {
             bbytes = this.buffer.ToArray();
             return bbytes.Length;
-        }
-
-        public void EnumConnectionPoints(out UCOMIEnumConnectionPoints ppEnum)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void FindConnectionPoint(ref Guid riid, out UCOMIConnectionPoint ppCP)
-        {
-            ppCP = riid == typeof(__DownloadFile).GUID ? this.events : null;
-        }
-
-        private void Raise(Action<__DownloadFile> raise)
-        {
-            foreach (__DownloadFile sink in this.events.Sinks<__DownloadFile>())
-            {
-                raise(sink);
-            }
         }
 
         /// <summary>

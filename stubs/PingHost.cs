@@ -8,12 +8,10 @@ namespace Stubs
     using System.Net;
     using System.Net.NetworkInformation;
     using System.Net.Sockets;
-    using System.Runtime.InteropServices;
     using UpdateNow;
 
-    public class PingHost : _PingHost, UCOMIConnectionPointContainer
+    public class PingHost : ConnectionPointContainer<__PingHost>, _PingHost
     {
-        private readonly ConnectionPoint events = new ConnectionPoint();
 
         public PingState StateCode { get; set; }
         public bool IsBusy { get; set; }
@@ -54,10 +52,7 @@ namespace Stubs
             {
                 this.SetState(PingState.lPingErr, e.Message);
             }
-            foreach (__PingHost sink in this.events.Sinks<__PingHost>())
-            {
-                sink.PingFinish(this.StateStr);
-            }
+            this.Raise(s => s.PingFinish(this.StateStr));
             this.IsBusy = false;
         }
 
@@ -65,20 +60,7 @@ namespace Stubs
         {
             this.StateCode = state;
             this.StateStr = description;
-            foreach (__PingHost sink in this.events.Sinks<__PingHost>())
-            {
-                sink.StateChange((int)state, description);
-            }
-        }
-
-        public void EnumConnectionPoints(out UCOMIEnumConnectionPoints ppEnum)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void FindConnectionPoint(ref Guid riid, out UCOMIConnectionPoint ppCP)
-        {
-            ppCP = riid == typeof(__PingHost).GUID ? this.events : null;
+            this.Raise(s => s.StateChange((int)state, description));
         }
     }
 }

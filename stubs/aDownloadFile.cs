@@ -9,17 +9,15 @@ namespace Stubs
     using System.Net;
     using System.Net.Cache;
     using System.Net.NetworkInformation;
-    using System.Runtime.InteropServices;
     using UpdateNow;
 
-    public class aDownloadFile : _aDownloadFile, UCOMIConnectionPointContainer
+    public class aDownloadFile : ConnectionPointContainer<__aDownloadFile>, _aDownloadFile
     {
         private static readonly RequestCacheLevel[] CacheLevels =
         {
             RequestCacheLevel.Reload, RequestCacheLevel.Revalidate, RequestCacheLevel.CacheIfAvailable, RequestCacheLevel.CacheOnly,
         };
 
-        private readonly ConnectionPoint events = new ConnectionPoint();
         private bool cancelled;
 
         public string URL { get; set; }
@@ -112,24 +110,6 @@ namespace Stubs
         private void State(aStatesCode state, string text)
         {
             this.Raise(s => s.DownloadStateChange(state, text));
-        }
-
-        public void EnumConnectionPoints(out UCOMIEnumConnectionPoints ppEnum)
-        {
-            throw new NotImplementedException();
-        }
-
-        public void FindConnectionPoint(ref Guid riid, out UCOMIConnectionPoint ppCP)
-        {
-            ppCP = riid == typeof(__aDownloadFile).GUID ? this.events : null;
-        }
-
-        private void Raise(Action<__aDownloadFile> raise)
-        {
-            foreach (__aDownloadFile sink in this.events.Sinks<__aDownloadFile>())
-            {
-                raise(sink);
-            }
         }
     }
 }
