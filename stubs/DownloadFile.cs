@@ -229,12 +229,20 @@ namespace Stubs
             }
             this.HTTPReply = (int)response.StatusCode;
             this.ReceiveHeader = "HTTP/" + response.ProtocolVersion + " " + this.HTTPReply + " " + response.StatusDescription + "\r\n" + response.Headers;
-            if (!this.IsConnected)
+            try
             {
-                this.IsConnected = true;
-                this.Step(s => s.Connected());
+                if (!this.IsConnected)
+                {
+                    this.IsConnected = true;
+                    this.Step(s => s.Connected());
+                }
+                this.Step(s => s.QuerySent());
             }
-            this.Step(s => s.QuerySent());
+            catch (DownloadException)
+            {
+                response.Close();
+                throw;
+            }
             return response;
         }
 
