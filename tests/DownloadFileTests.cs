@@ -96,16 +96,25 @@ namespace Tests
             Assert.False(control.get_UseDefaultProperties());
         }
 
+        private static T Provider<T>(object component)
+        {
+            ComEventInterfaceAttribute attribute = (ComEventInterfaceAttribute)typeof(T).GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0];
+            return (T)Activator.CreateInstance(attribute.EventProvider, component);
+        }
+
         [Fact]
         public void ProviderNamedByTheEventInterfaceAdvisesOneSinkPerHandler()
         {
             using (FileServer server = new FileServer(new Dictionary<string, byte[]> { { "/file.bin", FileServer.Data(100) } }))
             {
                 Stubs.DownloadFile component = new Stubs.DownloadFile { URL = server.Root + "file.bin", DownloadType = DOWNLOAD_TYPE.DownloadToBuffer };
-                ComEventInterfaceAttribute attribute = (ComEventInterfaceAttribute)typeof(__DownloadFile_Event).GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0];
-                __DownloadFile_Event events = (__DownloadFile_Event)Activator.CreateInstance(attribute.EventProvider, component);
+                __DownloadFile_Event events = Provider<__DownloadFile_Event>(component);
                 int connected = 0, disconnected = 0;
                 __DownloadFile_ConnectedEventHandler onConnected = () => connected++;
+                // Removing a handler that no provider has does nothing.
+                events.Connected -= onConnected;
+                Provider<__PingHost_Event>(new Stubs.PingHost()).PingFinish -= s => { };
+                Provider<__aDownloadFile_Event>(new Stubs.aDownloadFile()).DownloadComplete -= b => { };
                 events.Connected += onConnected;
                 events.Disconnected += () => disconnected++;
 

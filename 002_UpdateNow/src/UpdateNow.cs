@@ -135,9 +135,9 @@ namespace UpdateNow
         {
             lock (this)
             {
-                // The list is null until the first add and again after the last remove. This
-                // method therefore expects at least one earlier subscription.
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                // The list is null until the first add and again after the last remove. Then
+                // there is nothing to remove, and the loop does not run.
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__PingHost_SinkHelper tmp_SinkHelper = ((UpdateNow.__PingHost_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -202,7 +202,7 @@ namespace UpdateNow
                 // The shared list holds sinks for both StateChange and PingFinish. The count
                 // covers both, so the provider releases the connection point only when no handler
                 // of either kind is left.
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__PingHost_SinkHelper tmp_SinkHelper = ((UpdateNow.__PingHost_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -364,7 +364,7 @@ namespace UpdateNow
             {
                 // One list holds sinks for all eight download-file event types. The last removal
                 // of any type releases the shared connection point.
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -414,7 +414,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -462,7 +462,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -510,7 +510,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -558,7 +558,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -606,7 +606,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -654,7 +654,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -702,7 +702,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -1088,7 +1088,7 @@ namespace UpdateNow
             {
                 // The list is shared by the three application-download events, and it exists only
                 // while at least one sink is advised.
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__aDownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -1138,7 +1138,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__aDownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
@@ -1186,7 +1186,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = this.m_aEventSinkHelpers.Count;
+                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 for (int i = 0; (i < tmp_Count); i = (i + 1))
                 {
                     UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__aDownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
