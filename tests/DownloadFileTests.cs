@@ -111,7 +111,7 @@ namespace Tests
                 __DownloadFile_Event events = Provider<__DownloadFile_Event>(component);
                 int connected = 0, disconnected = 0;
                 __DownloadFile_ConnectedEventHandler onConnected = () => connected++;
-                // Removing a handler that no provider has does nothing.
+                // Removing a handler from a provider that has none does nothing.
                 events.Connected -= onConnected;
                 Provider<__PingHost_Event>(new Stubs.PingHost()).PingFinish -= s => { };
                 Provider<__aDownloadFile_Event>(new Stubs.aDownloadFile()).DownloadComplete -= b => { };
