@@ -1263,4 +1263,258 @@ namespace UpdateNow {
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         void Ping();
     }
+    
+    /// <summary>
+    /// TypeLibType 4304 adds TYPEFLAG_FDUAL (0x40) to hidden, nonextensible and dispatchable, so
+    /// this interface is dual and callable by vtable or by DispId. No InterfaceType is given, so
+    /// the default dual layout applies, and member order here must match the type library's vtable
+    /// order.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.Guid("34BBB536-29C4-4730-881A-F8C0565F08F3")]
+    public interface _aDownloadFile {
+        
+        [System.Runtime.InteropServices.DispId(1745027078)]
+        string URL
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027077)]
+        string LocalFile
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027076)]
+        UpdateNow.aDonwloadType DownType
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027075)]
+        int FileLength
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027074)]
+        bool BusyNow
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027073)]
+        string RegName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027072)]
+        string RegID
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        /// <summary>
+        /// UnmanagedType.Struct makes the return value a VARIANT, which is why it comes back as
+        /// object.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispId(1610809351)]
+        object ShowConnectionDialog();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispId(1610809356)]
+        void CancelDownload();
+        
+        /// <summary>
+        /// Both strings are optional with "" as the default. They are in/out by reference, so the
+        /// component can rewrite the caller's URL and save-path variables.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispId(1610809357)]
+        void BeginDownload(
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.OptionalAttribute()] ref string sURL, 
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.OptionalAttribute()] ref string SaveFile);
+    }
+    
+    /// <summary>
+    /// The values are the wire values and must not be renumbered. Ready is -1, below Error at 0, so
+    /// a check like "state &gt; 0" leaves out both Ready and Error.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("FC90E42A-84E2-4A3E-9A00-44776118BA6C")]
+    public enum aStatesCode {
+        
+        StatesCodeReady = -1,
+        
+        StatusCodeError = 0,
+        
+        StatusCodeFindingResource = 1,
+        
+        StatusCodeConnecting = 2,
+        
+        StatusCodeSendingRequest = 3,
+        
+        StatusCodeBeginDownloadData = 4,
+        
+        StatusCodeDownloadingData = 5,
+        
+        StatusCodeRedirecting = 6,
+        
+        StatusCodeEndDownloadData = 7,
+        
+        StatusCodeUsingCachedCopy = 8,
+        
+        StatusCodeUnknowError = 9,
+    }
+    
+    /// <summary>
+    /// Every member name begins with Read, while the type name is spelled as shown. Renaming the
+    /// type changes the managed contract only; the numeric values are what cross the boundary.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("A44CAC60-34CC-4DE0-A40C-6832FD947487")]
+    public enum aDonwloadType {
+        
+        ReadForceUpdate = 0,
+        
+        ReadResynchronize = 1,
+        
+        ReadGetFromCacheIfNetFail = 2,
+        
+        ReadOfflineOperation = 3,
+    }
+    
+    /// <summary>
+    /// The coclass interface: a program declares and creates aDownloadFile, and the CoClass attribute
+    /// makes the runtime create aDownloadFileClass behind it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.Guid("34BBB536-29C4-4730-881A-F8C0565F08F3")]
+    [System.Runtime.InteropServices.CoClass(typeof(aDownloadFileClass))]
+    public interface aDownloadFile : _aDownloadFile, __aDownloadFile_Event {
+    }
+    
+    /// <summary>
+    /// The ComSourceInterfaces string is a list separated by null characters and ended by a double
+    /// null. A second source would be added before the terminator as "Name\0".
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("UpdateNow.__aDownloadFile\0\0")]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(36)))]
+    [System.Runtime.InteropServices.GuidAttribute("F260D0AE-DEAD-40B3-B271-EC1D0796A9FF")]
+    public class aDownloadFileClass : _aDownloadFile, aDownloadFile, __aDownloadFile_Event {
+        
+        public virtual extern event UpdateNow.__aDownloadFile_DownloadStateChangeEventHandler DownloadStateChange;
+
+        public virtual extern event UpdateNow.__aDownloadFile_DownloadCompleteEventHandler DownloadComplete;
+
+        public virtual extern event UpdateNow.__aDownloadFile_DownloadProgressEventHandler DownloadProgress;
+
+        [System.Runtime.InteropServices.DispId(1745027078)]
+        public virtual extern string URL
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027077)]
+        public virtual extern string LocalFile
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027076)]
+        public virtual extern UpdateNow.aDonwloadType DownType
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027075)]
+        public virtual extern int FileLength
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027074)]
+        public virtual extern bool BusyNow
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027073)]
+        public virtual extern string RegName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispId(1745027072)]
+        public virtual extern string RegID
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            set;
+        }
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.InteropServices.DispId(1610809351)]
+        public virtual extern object ShowConnectionDialog();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispId(1610809356)]
+        public virtual extern void CancelDownload();
+        
+        /// <summary>
+        /// extern with InternalCall means the runtime forwards this call to the COM object. Adding
+        /// a managed body would break the forwarding.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispId(1610809357)]
+        public virtual extern void BeginDownload(
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.OptionalAttribute()] ref string sURL, 
+                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] [System.Runtime.InteropServices.OptionalAttribute()] ref string SaveFile);
+    }
 }
