@@ -26,20 +26,20 @@ namespace UpdateNow
         /// The native component calls this method on every advised sink, whatever event it was
         /// created for. Only the sink whose StateChange delegate is set forwards the call.
         /// </summary>
-        public void StateChange(int cOldState, string cNewState)
+        public void StateChange(int State, string Description)
         {
             if ((this.m_StateChangeDelegate != null))
             {
-                this.m_StateChangeDelegate(cOldState, cNewState);
+                this.m_StateChangeDelegate(State, Description);
                 return;
             }
         }
 
-        public void PingFinish(string cToAddress)
+        public void PingFinish(string StateString)
         {
             if ((this.m_PingFinishDelegate != null))
             {
-                this.m_PingFinishDelegate(cToAddress);
+                this.m_PingFinishDelegate(StateString);
                 return;
             }
         }
@@ -916,27 +916,27 @@ namespace UpdateNow
         public UpdateNow.__DownloadFile_ConnectedEventHandler m_ConnectedDelegate;
         
         /// <summary>
-        /// DetailsEmpty is passed by reference. A value the handler writes is returned to the
+        /// bSuccess is passed by reference. A value the handler writes is returned to the
         /// native caller.
         /// </summary>
-        public void DownloadFinish(ref bool DetailsEmpty)
+        public void DownloadFinish(ref bool bSuccess)
         {
             if ((this.m_DownloadFinishDelegate != null))
             {
-                this.m_DownloadFinishDelegate(ref DetailsEmpty);
+                this.m_DownloadFinishDelegate(ref bSuccess);
                 return;
             }
         }
         
         /// <summary>
-        /// The handler may replace NewFileName, and the new string goes back to the native side
+        /// The handler may replace sNewUrl, and the new string goes back to the native side
         /// through the ref parameter.
         /// </summary>
-        public void ObjectMoved(ref string NewFileName)
+        public void ObjectMoved(ref string sNewUrl)
         {
             if ((this.m_ObjectMovedDelegate != null))
             {
-                this.m_ObjectMovedDelegate(ref NewFileName);
+                this.m_ObjectMovedDelegate(ref sNewUrl);
                 return;
             }
         }
@@ -951,26 +951,26 @@ namespace UpdateNow
         }
         
         /// <summary>
-        /// lSize and SafeArray are both by reference, so the handler can change the size or the
+        /// lByteCount and bbytes are both by reference, so the handler can change the size or the
         /// array seen by the caller. The array arrives as a System.Array, not a typed byte array.
         /// </summary>
-        public void StreamBytes(ref int lSize, ref System.Array SafeArray)
+        public void StreamBytes(ref int lByteCount, ref System.Array bbytes)
         {
             if ((this.m_StreamBytesDelegate != null))
             {
-                this.m_StreamBytesDelegate(ref lSize, ref SafeArray);
+                this.m_StreamBytesDelegate(ref lByteCount, ref bbytes);
                 return;
             }
         }
         
         /// <summary>
-        /// lBytes is passed by reference. The forwarding keeps whatever value the handler writes.
+        /// lByteCount is passed by reference. The forwarding keeps whatever value the handler writes.
         /// </summary>
-        public void BytesReceived(ref int lBytes)
+        public void BytesReceived(ref int lByteCount)
         {
             if ((this.m_BytesReceivedDelegate != null))
             {
-                this.m_BytesReceivedDelegate(ref lBytes);
+                this.m_BytesReceivedDelegate(ref lByteCount);
                 return;
             }
         }
@@ -979,11 +979,11 @@ namespace UpdateNow
         /// The failure code and description are by reference. The handler may change either before
         /// control returns to the native component.
         /// </summary>
-        public void DownloadFailed(ref UpdateNow.DOWNLOAD_FAILURE FailCode, ref string Description)
+        public void DownloadFailed(ref UpdateNow.DOWNLOAD_FAILURE FailureCode, ref string FailureDesc)
         {
             if ((this.m_DownloadFailedDelegate != null))
             {
-                this.m_DownloadFailedDelegate(ref FailCode, ref Description);
+                this.m_DownloadFailedDelegate(ref FailureCode, ref FailureDesc);
                 return;
             }
         }
@@ -1318,29 +1318,29 @@ namespace UpdateNow
         /// Parameters here are passed by value, so a handler cannot send changes back, unlike the
         /// file-download sink.
         /// </summary>
-        public void DownloadStateChange(UpdateNow.aStatesCode StateCode, string Description)
+        public void DownloadStateChange(UpdateNow.aStatesCode CurState, string StateStr)
         {
             if ((this.m_DownloadStateChangeDelegate != null))
             {
-                this.m_DownloadStateChangeDelegate(StateCode, Description);
+                this.m_DownloadStateChangeDelegate(CurState, StateStr);
                 return;
             }
         }
         
-        public void DownloadComplete(bool DetailsComplete)
+        public void DownloadComplete(bool DownloadSuccess)
         {
             if ((this.m_DownloadCompleteDelegate != null))
             {
-                this.m_DownloadCompleteDelegate(DetailsComplete);
+                this.m_DownloadCompleteDelegate(DownloadSuccess);
                 return;
             }
         }
         
-        public void DownloadProgress(int BytesReceived)
+        public void DownloadProgress(int CurDownloadedBytes)
         {
             if ((this.m_DownloadProgressDelegate != null))
             {
-                this.m_DownloadProgressDelegate(BytesReceived);
+                this.m_DownloadProgressDelegate(CurDownloadedBytes);
                 return;
             }
         }
