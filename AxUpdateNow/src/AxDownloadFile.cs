@@ -936,7 +936,7 @@ namespace AxUpdateNow
             {
                 throw new AxHost.InvalidActiveXStateException("Ctlget_Font", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (Font) AxHost.GetFontFromIFont(this.ocx.get_Font());
+            return AxHost.GetFontFromIFont(this.ocx.get_Font());
         }
 
         /// <summary>

@@ -89,9 +89,7 @@ namespace AxUpdateNow
 				// run and the control has been created.
 				if (ocx == null)
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StateCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
-				// Converts the value the control returns to the PingState enum used in this
-				// wrapper's signature.
-				return (UpdateNow.PingState)(ocx.StateCode);
+				return ocx.StateCode;
 			}
 			set
 			{
@@ -127,7 +125,7 @@ namespace AxUpdateNow
 			{
 				if (ocx == null)
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HostName", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)(ocx.HostName);
+				return ocx.HostName;
 			}
 			set
 			{
@@ -145,7 +143,7 @@ namespace AxUpdateNow
 			{
 				if (ocx == null)
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StateStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)(ocx.StateStr);
+				return ocx.StateStr;
 			}
 			set
 			{
@@ -164,7 +162,7 @@ namespace AxUpdateNow
 			{
 				if (ocx == null)
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IP", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
-				return (string)(ocx.IP);
+				return ocx.IP;
 			}
 			set
 			{
