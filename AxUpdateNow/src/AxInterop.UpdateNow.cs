@@ -14,7 +14,7 @@ namespace AxUpdateNow
 		/// delegate.
 		/// </summary>
 		public __PingHost_StateChangeEvent(int state, string description) {
-			this.state       = state    ;
+			this.state = state;
 			this.description = description;
 		}
 	}
@@ -382,15 +382,15 @@ namespace AxUpdateNow
 		public virtual void Disconnected()
 		{
 			System.EventArgs e = new System.EventArgs();
-				// This event carries no data, so an empty EventArgs is passed and nothing is
-				// returned to the control.
-				parent.RaiseOnDisconnected(parent, e);
+			// This event carries no data, so an empty EventArgs is passed and nothing is
+			// returned to the control.
+			parent.RaiseOnDisconnected(parent, e);
 		}
 
 		public virtual void Connected()
 		{
 			System.EventArgs e = new System.EventArgs();
-				parent.RaiseOnConnected(parent, e);
+			parent.RaiseOnConnected(parent, e);
 		}
 		#endregion
 
