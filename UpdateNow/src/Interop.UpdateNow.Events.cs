@@ -3,14 +3,14 @@ namespace UpdateNow {
     
     
     /// <summary>
-    /// Outgoing event dispinterface of the download component. InterfaceType 2 is
-    /// InterfaceIsIDispatch, so calls arrive through Invoke by DispId and not through vtable order.
+    /// Outgoing event dispinterface of the download component. As InterfaceIsIDispatch, its calls
+    /// arrive through Invoke by DispId and not through vtable order.
     /// The DispIds must stay equal to the type library's; renaming or reordering members is
     /// harmless, but renumbering breaks event delivery.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("6BE7B622-B27B-468B-B4E6-AF4314335E11")]
     public interface __DownloadFile {
         
@@ -132,8 +132,8 @@ namespace UpdateNow {
     /// in-only, so handler assignments are not seen by the source.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("EE53A59C-514B-4437-93C4-B6E0F9DA80E7")]
     public interface __PingHost {
         
@@ -170,8 +170,8 @@ namespace UpdateNow {
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("B1F9C27C-A136-4887-B838-4ED72A62AD74")]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4240)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface __aDownloadFile {
         
         /// <summary>

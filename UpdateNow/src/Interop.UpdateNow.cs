@@ -67,7 +67,7 @@ namespace UpdateNow {
     [System.Runtime.InteropServices.GuidAttribute("84EDE2B8-4232-4088-AC8B-A8B67EB1D83A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("UpdateNow.__DownloadFile\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(36)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class DownloadFileClass : _DownloadFile, DownloadFile, __DownloadFile_Event {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -606,7 +606,7 @@ namespace UpdateNow {
     [System.Runtime.InteropServices.GuidAttribute("ED24CA96-2D15-4F43-A187-271A7A7C4029")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("UpdateNow.__PingHost\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(36)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class PingHostClass : _PingHost, PingHost, __PingHost_Event {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -751,7 +751,7 @@ namespace UpdateNow {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("00AEE2A9-211A-4956-AA3C-B0F7EA45038D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DownloadFile {
         
         /// <summary>
@@ -1204,7 +1204,7 @@ namespace UpdateNow {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C3D8F3FF-52C2-4615-B4A3-6AFCF2384801")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _PingHost {
         
         /// <summary>
@@ -1265,13 +1265,13 @@ namespace UpdateNow {
     }
     
     /// <summary>
-    /// TypeLibType 4304 adds TYPEFLAG_FDUAL (0x40) to hidden, nonextensible and dispatchable, so
+    /// TypeLibType adds FDual to FHidden, FNonExtensible and FDispatchable, so
     /// this interface is dual and callable by vtable or by DispId. No InterfaceType is given, so
     /// the default dual layout applies, and member order here must match the type library's vtable
     /// order.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("34BBB536-29C4-4730-881A-F8C0565F08F3")]
     public interface _aDownloadFile {
         
@@ -1425,7 +1425,7 @@ namespace UpdateNow {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("UpdateNow.__aDownloadFile\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(36)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.GuidAttribute("F260D0AE-DEAD-40B3-B271-EC1D0796A9FF")]
     public class aDownloadFileClass : _aDownloadFile, aDownloadFile, __aDownloadFile_Event {
         
