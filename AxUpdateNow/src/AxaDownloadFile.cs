@@ -5,11 +5,10 @@ using System.Windows.Forms;
 
 namespace AxUpdateNow
 {
-#pragma warning disable 0108
 	#region 事件代理和事件参数类定义
 
 	/// <summary>
-	///提供有关aDownloadFile__DownloadStateChangeEvent事件的数据（由aDownloadFile__DownloadStateChangeEventHandler委托提供）。
+	///提供有关__aDownloadFile_DownloadStateChangeEvent事件的数据（由__aDownloadFile_DownloadStateChangeEventHandler委托提供）。
 	/// </summary>
 	public class __aDownloadFile_DownloadStateChangeEvent
 	{
@@ -33,7 +32,7 @@ namespace AxUpdateNow
 
 
 	/// <summary>
-	///提供有关aDownloadFile__DownloadCompleteEvent事件的数据（由aDownloadFile__DownloadCompleteEventHandler委托提供）。
+	///提供有关__aDownloadFile_DownloadCompleteEvent事件的数据（由__aDownloadFile_DownloadCompleteEventHandler委托提供）。
 	/// </summary>
 	public class __aDownloadFile_DownloadCompleteEvent
 	{
