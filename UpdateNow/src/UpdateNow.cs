@@ -83,7 +83,7 @@ namespace UpdateNow
             System.Runtime.InteropServices.UCOMIConnectionPoint tmp_ConnectionPoint = null;
             // This identifies the ping-host source interface. FindConnectionPoint must receive the
             // same interface the sink helper implements, or Advise will reject the sink.
-            System.Guid tmp_guid = new System.Guid(new byte[] {156,165,83,238,75,81,55,68,147,196,182,224,249,218,128,231});
+            System.Guid tmp_guid = typeof(UpdateNow.__PingHost).GUID;
             // The out value stays null if the container finds no matching point. The Advise call
             // that follows relies on it being set.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
@@ -327,7 +327,7 @@ namespace UpdateNow
             System.Runtime.InteropServices.UCOMIConnectionPoint tmp_ConnectionPoint = null;
             // This identifies the file-download source interface. It must match the interface that
             // the download sink helper implements.
-            System.Guid tmp_guid = new System.Guid(new byte[] {34,182,231,107,123,178,139,70,180,230,175,67,20,51,94,17});
+            System.Guid tmp_guid = typeof(UpdateNow.__DownloadFile).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
             this.m_ConnectionPoint = tmp_ConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -1051,7 +1051,7 @@ namespace UpdateNow
             System.Runtime.InteropServices.UCOMIConnectionPoint tmp_ConnectionPoint = null;
             // This identifies the source interface for application downloads. It must match the
             // interface that __aDownloadFile_SinkHelper implements.
-            System.Guid tmp_guid = new System.Guid(new byte[] {124,194,249,177,54,161,135,72,184,56,78,215,42,98,173,116});
+            System.Guid tmp_guid = typeof(UpdateNow.__aDownloadFile).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
             this.m_ConnectionPoint = tmp_ConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
