@@ -28,7 +28,7 @@ namespace UpdateNow
         /// </summary>
         public void StateChange(int State, string Description)
         {
-            if ((this.m_StateChangeDelegate != null))
+            if (this.m_StateChangeDelegate != null)
             {
                 this.m_StateChangeDelegate(State, Description);
                 return;
@@ -37,7 +37,7 @@ namespace UpdateNow
 
         public void PingFinish(string StateString)
         {
-            if ((this.m_PingFinishDelegate != null))
+            if (this.m_PingFinishDelegate != null)
             {
                 this.m_PingFinishDelegate(StateString);
                 return;
@@ -103,7 +103,7 @@ namespace UpdateNow
             // threads.
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     // The connection point is looked up lazily on the first subscription and again
                     // after the last handler was removed, because removal releases it and sets it
@@ -137,15 +137,14 @@ namespace UpdateNow
             {
                 // The list is null until the first add and again after the last remove. Then
                 // there is nothing to remove, and the loop does not run.
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__PingHost_SinkHelper tmp_SinkHelper = ((UpdateNow.__PingHost_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                    UpdateNow.__PingHost_SinkHelper tmp_SinkHelper = (UpdateNow.__PingHost_SinkHelper)this.m_aEventSinkHelpers[i];
                     // The first sink whose delegate for this event equals the argument is the
                     // match. Sinks created for other event types have a null field here and are
                     // skipped.
-                    if ((((tmp_SinkHelper.m_StateChangeDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_StateChangeDelegate)) == true))
+                    if (tmp_SinkHelper.m_StateChangeDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_StateChangeDelegate))
                     {
                         // The sink leaves the list before Unadvise runs. If Unadvise throws, the
                         // sink is already out of the list and its cookie is no longer tracked.
@@ -154,7 +153,7 @@ namespace UpdateNow
                         // tmp_Count is read before RemoveAt, so a value of 1 means the list is now
                         // empty. In that case the connection point is released, and the next add
                         // will call Init again.
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             // ReleaseComObject drops this wrapper's reference on the connection
                             // point. The field is then set to null so it is never used again.
@@ -177,7 +176,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -202,19 +201,18 @@ namespace UpdateNow
                 // The shared list holds sinks for both StateChange and PingFinish. The count
                 // covers both, so the provider releases the connection point only when no handler
                 // of either kind is left.
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__PingHost_SinkHelper tmp_SinkHelper = ((UpdateNow.__PingHost_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_PingFinishDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_PingFinishDelegate)) == true))
+                    UpdateNow.__PingHost_SinkHelper tmp_SinkHelper = (UpdateNow.__PingHost_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_PingFinishDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_PingFinishDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
                         // The connection point is released only when the list becomes empty.
                         // Removing the last PingFinish handler while StateChange handlers remain
                         // keeps it alive.
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -257,7 +255,7 @@ namespace UpdateNow
         {
             // The COM object wrapper must implement the connection point container interface.
             // Otherwise this cast throws InvalidCastException when the provider is created.
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(RCW));
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer)RCW;
         }
         
         /// <summary>
@@ -270,12 +268,12 @@ namespace UpdateNow
             {
                 try
                 {
-                    if ((this.m_ConnectionPoint != null))
+                    if (this.m_ConnectionPoint != null)
                     {
                         int tmp_Count = this.m_aEventSinkHelpers.Count;
-                        for (int i = 0; (i < tmp_Count); i = (i + 1))
+                        for (int i = 0; i < tmp_Count; i++)
                         {
-                            UpdateNow.__PingHost_SinkHelper tmp_SinkHelper = ((UpdateNow.__PingHost_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            UpdateNow.__PingHost_SinkHelper tmp_SinkHelper = (UpdateNow.__PingHost_SinkHelper)this.m_aEventSinkHelpers[i];
                             this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
                         }
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -340,7 +338,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -364,18 +362,17 @@ namespace UpdateNow
             {
                 // One list holds sinks for all eight download-file event types. The last removal
                 // of any type releases the shared connection point.
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_DownloadFinishDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_DownloadFinishDelegate)) == true))
+                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__DownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_DownloadFinishDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_DownloadFinishDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
                         // A value of 1 is the count before removal, so this branch runs only when
                         // the list has just become empty.
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -394,7 +391,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -414,16 +411,15 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_ObjectMovedDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_ObjectMovedDelegate)) == true))
+                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__DownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_ObjectMovedDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_ObjectMovedDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -442,7 +438,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -462,16 +458,15 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_QuerySentDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_QuerySentDelegate)) == true))
+                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__DownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_QuerySentDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_QuerySentDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -490,7 +485,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -510,16 +505,15 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_StreamBytesDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_StreamBytesDelegate)) == true))
+                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__DownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_StreamBytesDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_StreamBytesDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -538,7 +532,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -558,16 +552,15 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_BytesReceivedDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_BytesReceivedDelegate)) == true))
+                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__DownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_BytesReceivedDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_BytesReceivedDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -586,7 +579,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -606,16 +599,15 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_DownloadFailedDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_DownloadFailedDelegate)) == true))
+                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__DownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_DownloadFailedDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_DownloadFailedDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -634,7 +626,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -654,16 +646,15 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_DisconnectedDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_DisconnectedDelegate)) == true))
+                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__DownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_DisconnectedDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_DisconnectedDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -682,7 +673,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -702,16 +693,15 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_ConnectedDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_ConnectedDelegate)) == true))
+                    UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__DownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_ConnectedDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_ConnectedDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -824,7 +814,7 @@ namespace UpdateNow
         /// </summary>
         public __DownloadFile_EventProvider(object RCW)
         {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(RCW));
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer)RCW;
         }
         
         /// <summary>
@@ -837,12 +827,12 @@ namespace UpdateNow
             {
                 try
                 {
-                    if ((this.m_ConnectionPoint != null))
+                    if (this.m_ConnectionPoint != null)
                     {
                         int tmp_Count = this.m_aEventSinkHelpers.Count;
-                        for (int i = 0; (i < tmp_Count); i = (i + 1))
+                        for (int i = 0; i < tmp_Count; i++)
                         {
-                            UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__DownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            UpdateNow.__DownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__DownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
                             this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
                         }
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -921,7 +911,7 @@ namespace UpdateNow
         /// </summary>
         public void DownloadFinish(ref bool bSuccess)
         {
-            if ((this.m_DownloadFinishDelegate != null))
+            if (this.m_DownloadFinishDelegate != null)
             {
                 this.m_DownloadFinishDelegate(ref bSuccess);
                 return;
@@ -934,7 +924,7 @@ namespace UpdateNow
         /// </summary>
         public void ObjectMoved(ref string sNewUrl)
         {
-            if ((this.m_ObjectMovedDelegate != null))
+            if (this.m_ObjectMovedDelegate != null)
             {
                 this.m_ObjectMovedDelegate(ref sNewUrl);
                 return;
@@ -943,7 +933,7 @@ namespace UpdateNow
         
         public void QuerySent()
         {
-            if ((this.m_QuerySentDelegate != null))
+            if (this.m_QuerySentDelegate != null)
             {
                 this.m_QuerySentDelegate();
                 return;
@@ -956,7 +946,7 @@ namespace UpdateNow
         /// </summary>
         public void StreamBytes(ref int lByteCount, ref System.Array bbytes)
         {
-            if ((this.m_StreamBytesDelegate != null))
+            if (this.m_StreamBytesDelegate != null)
             {
                 this.m_StreamBytesDelegate(ref lByteCount, ref bbytes);
                 return;
@@ -968,7 +958,7 @@ namespace UpdateNow
         /// </summary>
         public void BytesReceived(ref int lByteCount)
         {
-            if ((this.m_BytesReceivedDelegate != null))
+            if (this.m_BytesReceivedDelegate != null)
             {
                 this.m_BytesReceivedDelegate(ref lByteCount);
                 return;
@@ -981,7 +971,7 @@ namespace UpdateNow
         /// </summary>
         public void DownloadFailed(ref UpdateNow.DOWNLOAD_FAILURE FailureCode, ref string FailureDesc)
         {
-            if ((this.m_DownloadFailedDelegate != null))
+            if (this.m_DownloadFailedDelegate != null)
             {
                 this.m_DownloadFailedDelegate(ref FailureCode, ref FailureDesc);
                 return;
@@ -990,7 +980,7 @@ namespace UpdateNow
         
         public void Disconnected()
         {
-            if ((this.m_DisconnectedDelegate != null))
+            if (this.m_DisconnectedDelegate != null)
             {
                 this.m_DisconnectedDelegate();
                 return;
@@ -999,7 +989,7 @@ namespace UpdateNow
         
         public void Connected()
         {
-            if ((this.m_ConnectedDelegate != null))
+            if (this.m_ConnectedDelegate != null)
             {
                 this.m_ConnectedDelegate();
                 return;
@@ -1064,7 +1054,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -1088,18 +1078,17 @@ namespace UpdateNow
             {
                 // The list is shared by the three application-download events, and it exists only
                 // while at least one sink is advised.
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__aDownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_DownloadStateChangeDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_DownloadStateChangeDelegate)) == true))
+                    UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__aDownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_DownloadStateChangeDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_DownloadStateChangeDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
                         // When the last handler of any of the three events is removed, the
                         // connection point is released and cleared.
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -1118,7 +1107,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -1138,16 +1127,15 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__aDownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_DownloadCompleteDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_DownloadCompleteDelegate)) == true))
+                    UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__aDownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_DownloadCompleteDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_DownloadCompleteDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -1166,7 +1154,7 @@ namespace UpdateNow
         {
             lock (this)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -1186,16 +1174,15 @@ namespace UpdateNow
         {
             lock (this)
             {
-                int tmp_Count = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
-                for (int i = 0; (i < tmp_Count); i = (i + 1))
+                int tmp_Count = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
+                for (int i = 0; i < tmp_Count; i++)
                 {
-                    UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__aDownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                    if ((((tmp_SinkHelper.m_DownloadProgressDelegate != null) 
-                                && eDelegate.Equals(tmp_SinkHelper.m_DownloadProgressDelegate)) == true))
+                    UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__aDownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
+                    if (tmp_SinkHelper.m_DownloadProgressDelegate != null && eDelegate.Equals(tmp_SinkHelper.m_DownloadProgressDelegate))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(i);
                         this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                        if ((tmp_Count == 1))
+                        if (tmp_Count == 1)
                         {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
@@ -1248,7 +1235,7 @@ namespace UpdateNow
         /// </summary>
         public __aDownloadFile_EventProvider(object RCW)
         {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(RCW));
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer)RCW;
         }
         
         /// <summary>
@@ -1261,12 +1248,12 @@ namespace UpdateNow
             {
                 try
                 {
-                    if ((this.m_ConnectionPoint != null))
+                    if (this.m_ConnectionPoint != null)
                     {
                         int tmp_Count = this.m_aEventSinkHelpers.Count;
-                        for (int i = 0; (i < tmp_Count); i = (i + 1))
+                        for (int i = 0; i < tmp_Count; i++)
                         {
-                            UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = ((UpdateNow.__aDownloadFile_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            UpdateNow.__aDownloadFile_SinkHelper tmp_SinkHelper = (UpdateNow.__aDownloadFile_SinkHelper)this.m_aEventSinkHelpers[i];
                             this.m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
                         }
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1320,7 +1307,7 @@ namespace UpdateNow
         /// </summary>
         public void DownloadStateChange(UpdateNow.aStatesCode CurState, string StateStr)
         {
-            if ((this.m_DownloadStateChangeDelegate != null))
+            if (this.m_DownloadStateChangeDelegate != null)
             {
                 this.m_DownloadStateChangeDelegate(CurState, StateStr);
                 return;
@@ -1329,7 +1316,7 @@ namespace UpdateNow
         
         public void DownloadComplete(bool DownloadSuccess)
         {
-            if ((this.m_DownloadCompleteDelegate != null))
+            if (this.m_DownloadCompleteDelegate != null)
             {
                 this.m_DownloadCompleteDelegate(DownloadSuccess);
                 return;
@@ -1338,7 +1325,7 @@ namespace UpdateNow
         
         public void DownloadProgress(int CurDownloadedBytes)
         {
-            if ((this.m_DownloadProgressDelegate != null))
+            if (this.m_DownloadProgressDelegate != null)
             {
                 this.m_DownloadProgressDelegate(CurDownloadedBytes);
                 return;
